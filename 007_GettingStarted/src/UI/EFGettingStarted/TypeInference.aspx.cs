@@ -16,8 +16,8 @@ namespace GettingStarted.UI.EFGettingStarted
             {
                 // Groups are ordered by product count, largest category first; the rows carry no
                 // category id, so row order is the only link to a category.
-                var query = context.Products.Include("Category")
-                     .GroupBy(p => p.Category.CategoryID)
+                var query = context.Products.Include("Categories")
+                     .GroupBy(p => p.Categories.CategoryID)
                      .OrderByDescending(g => g.Count())
                      .Select(g => new LongHandResultSet
                      {
@@ -35,8 +35,8 @@ namespace GettingStarted.UI.EFGettingStarted
             {
                 // Same query as above, but projected into an anonymous type, which the grid binds
                 // by property name just like the named class.
-                var query = context.Products.Include("Category")
-                    .GroupBy(p => p.Category.CategoryID)
+                var query = context.Products.Include("Categories")
+                    .GroupBy(p => p.Categories.CategoryID)
                     .OrderByDescending(g => g.Count())
                     .Select(g => new //Anonymous type
                     {
