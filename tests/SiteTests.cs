@@ -80,6 +80,7 @@ namespace GettingStarted.Tests
             Assert.Equal(new[] { "ProductID", "ProductName", "UnitPrice" }, rows[0]);
             var expected = SeedProducts().Where(p => p.Price < 20.00m).Select(p => p.Id).OrderBy(id => id);
             Assert.Equal(expected, rows.Skip(1).Select(row => int.Parse(row[0])).OrderBy(id => id));
+            Assert.Contains(rows, row => row[0] == "52" && row[1] == "Filo Mix");
         }
 
         [Fact]

@@ -90,7 +90,7 @@ namespace GettingStarted.UI
             products.Add(new Product { ProductID = 49, CategoryID = 3, ProductName = "Maxilaku", UnitPrice = 20.00M });
             products.Add(new Product { ProductID = 50, CategoryID = 3, ProductName = "Valkoinen suklaa", UnitPrice = 16.25M });
             products.Add(new Product { ProductID = 51, CategoryID = 7, ProductName = "Manjimup Dried Apples", UnitPrice = 53.00M });
-            products.Add(new Product { ProductID = 52, CategoryID = 5, ProductName = "m_ProductName=Filo Mix", UnitPrice = 7.00M });
+            products.Add(new Product { ProductID = 52, CategoryID = 5, ProductName = "Filo Mix", UnitPrice = 7.00M });
             products.Add(new Product { ProductID = 53, CategoryID = 6, ProductName = "Perth Pasties", UnitPrice = 32.80M });
             products.Add(new Product { ProductID = 54, CategoryID = 6, ProductName = "Tourtière", UnitPrice = 7.45M });
             products.Add(new Product { ProductID = 55, CategoryID = 6, ProductName = "Pâté chinois", UnitPrice = 24.00M });
