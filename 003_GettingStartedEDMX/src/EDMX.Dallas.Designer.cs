@@ -25,7 +25,7 @@ namespace GettingStarted.EDMX {
         public System.Data.Objects.ObjectQuery<Employees> Employees {
             get {
                 if ((this._Employees == null)) {
-                    this._Employees = base.CreateQuery<Employees>("[Employees]", new System.Data.Objects.ObjectParameter[0]);
+                    this._Employees = base.CreateQuery<Employees>("[Employees]");
                 }
                 return this._Employees;
             }
@@ -34,7 +34,7 @@ namespace GettingStarted.EDMX {
         public System.Data.Objects.ObjectQuery<Regions> Regions {
             get {
                 if ((this._Regions == null)) {
-                    this._Regions = base.CreateQuery<Regions>("[Regions]", new System.Data.Objects.ObjectParameter[0]);
+                    this._Regions = base.CreateQuery<Regions>("[Regions]");
                 }
                 return this._Regions;
             }
@@ -43,7 +43,7 @@ namespace GettingStarted.EDMX {
         public System.Data.Objects.ObjectQuery<Territories> Territories {
             get {
                 if ((this._Territories == null)) {
-                    this._Territories = base.CreateQuery<Territories>("[Territories]", new System.Data.Objects.ObjectParameter[0]);
+                    this._Territories = base.CreateQuery<Territories>("[Territories]");
                 }
                 return this._Territories;
             }

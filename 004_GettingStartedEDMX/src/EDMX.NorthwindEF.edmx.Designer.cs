@@ -26,7 +26,7 @@ namespace GettingStarted.EDMX {
         /// <summary>
         /// Constructor for specifying connection string.
         /// </summary>
-        /// <param name =" connectionString" > Connection string to use </param >
+        /// <param name="connectionString">Connection string to use</param>
         public NorthwindEFEntities(string connectionString) :
             base(connectionString, "NorthwindEFEntities") {
         }
@@ -34,7 +34,7 @@ namespace GettingStarted.EDMX {
         /// <summary>
         /// Constructor for specifying connection.
         /// </summary>
-        /// <param name =" connection" > Connection to use </param >
+        /// <param name="connection">Connection to use</param>
         public NorthwindEFEntities(EntityConnection connection) :
             base(connection, "NorthwindEFEntities") {
         }
@@ -42,7 +42,7 @@ namespace GettingStarted.EDMX {
         public ObjectQuery<Category> Categories {
             get {
                 if ((this._Categories == null)) {
-                    this._Categories = base.CreateQuery<Category>("[Categories]", new ObjectParameter[0]);
+                    this._Categories = base.CreateQuery<Category>("[Categories]");
                 }
                 return this._Categories;
             }
@@ -51,7 +51,7 @@ namespace GettingStarted.EDMX {
         public ObjectQuery<Employee> Employees {
             get {
                 if ((this._Employees == null)) {
-                    this._Employees = base.CreateQuery<Employee>("[Employees]", new ObjectParameter[0]);
+                    this._Employees = base.CreateQuery<Employee>("[Employees]");
                 }
                 return this._Employees;
             }
@@ -60,7 +60,7 @@ namespace GettingStarted.EDMX {
         public ObjectQuery<OrderDetail> OrderDetails {
             get {
                 if ((this._OrderDetails == null)) {
-                    this._OrderDetails = base.CreateQuery<OrderDetail>("[OrderDetails]", new ObjectParameter[0]);
+                    this._OrderDetails = base.CreateQuery<OrderDetail>("[OrderDetails]");
                 }
                 return this._OrderDetails;
             }
@@ -69,7 +69,7 @@ namespace GettingStarted.EDMX {
         public ObjectQuery<Order> Orders {
             get {
                 if ((this._Orders == null)) {
-                    this._Orders = base.CreateQuery<Order>("[Orders]", new ObjectParameter[0]);
+                    this._Orders = base.CreateQuery<Order>("[Orders]");
                 }
                 return this._Orders;
             }
@@ -78,7 +78,7 @@ namespace GettingStarted.EDMX {
         public ObjectQuery<Product> Products {
             get {
                 if ((this._Products == null)) {
-                    this._Products = base.CreateQuery<Product>("[Products]", new ObjectParameter[0]);
+                    this._Products = base.CreateQuery<Product>("[Products]");
                 }
                 return this._Products;
             }
@@ -87,7 +87,7 @@ namespace GettingStarted.EDMX {
         public ObjectQuery<Suppliers> Suppliers {
             get {
                 if ((this._Suppliers == null)) {
-                    this._Suppliers = base.CreateQuery<Suppliers>("[Suppliers]", new ObjectParameter[0]);
+                    this._Suppliers = base.CreateQuery<Suppliers>("[Suppliers]");
                 }
                 return this._Suppliers;
             }
