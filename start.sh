@@ -1,11 +1,11 @@
 #!/usr/bin/env bash
-# Serves the built site (007_GettingStarted/src) on http://127.0.0.1:$PORT/ (default 8080) through
+# Serves the built site (GettingStarted/) on http://127.0.0.1:$PORT/ (default 8080) through
 # Debian's fastcgi-mono-server4 (on 127.0.0.1:$FCGI_PORT, default PORT+1) behind Debian's nginx,
 # until stopped with Ctrl+C or a TERM signal. Build first: see the README.
 set -euo pipefail
 PORT="${PORT:-8080}"
 FCGI_PORT="${FCGI_PORT:-$((PORT + 1))}"
-site="$(cd "$(dirname "$0")/007_GettingStarted/src" && pwd)"
+site="$(cd "$(dirname "$0")/GettingStarted" && pwd)"
 run="$(mktemp -d)"
 export TMPDIR="$run"
 

@@ -17,7 +17,7 @@ namespace GettingStarted.Tests
     {
         public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", ".."));
 
-        public static readonly string SiteDatabase = Path.Combine(Root, "007_GettingStarted", "src", "App_Data", "Northwind.db");
+        public static readonly string SiteDatabase = Path.Combine(Root, "GettingStarted", "App_Data", "Northwind.db");
 
         static Paths()
         {
